@@ -1,0 +1,7 @@
+// A stand-in for Unity's UI text.
+namespace UnityEngine.UI;
+
+public class Text
+{
+    public string text;
+}
