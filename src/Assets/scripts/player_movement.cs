@@ -27,11 +27,14 @@ public class player_movement : MonoBehaviour
             gm.ENDGAME();
         }
 
+    }
+
+    void Update()
+    {
         if (Input.GetKeyDown(KeyCode.Escape)==true)
         {
             game_manager gm=FindObjectOfType<game_manager>();
             gm.pause();
         }
-
     }
 }
