@@ -19,6 +19,10 @@ public static class SceneManager
 
     public static void LoadScene(int index)
     {
+        if (index == names.Length)
+        {
+            return;
+        }
         Frame.all.Clear();
         Frame.calls.Clear();
         active = index;
