@@ -6,8 +6,7 @@ public class end_trigger : MonoBehaviour
 
     void OnTriggerEnter()
     {
-        game_manager gm = FindObjectOfType<game_manager>();
-        gm.completelevel();
+        FindObjectOfType<game_manager>().completelevel();
     }
 
 }

@@ -10,8 +10,7 @@ public class player_coll : MonoBehaviour
         if (collisionInfo.collider.tag == "barrier")
         {
             movement.enabled = false;
-            game_manager gm = FindObjectOfType<game_manager>();
-            gm.ENDGAME();
+            FindObjectOfType<game_manager>().ENDGAME();
         }
         
         

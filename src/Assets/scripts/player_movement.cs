@@ -23,8 +23,7 @@ public class player_movement : MonoBehaviour
         }
         if (rb.position.y<-1f)
         {
-            game_manager gm =FindObjectOfType<game_manager>();
-            gm.ENDGAME();
+            FindObjectOfType<game_manager>().ENDGAME();
         }
 
     }
@@ -33,8 +32,7 @@ public class player_movement : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.Escape)==true)
         {
-            game_manager gm=FindObjectOfType<game_manager>();
-            gm.pause();
+            FindObjectOfType<game_manager>().pause();
         }
     }
 }
