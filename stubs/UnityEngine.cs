@@ -92,7 +92,7 @@ public static class Application
 public static class Frame
 {
     public static List<Component> all = new();
-    public static List<(float, MonoBehaviour, string)> calls = new();
+    public static List<(float time, MonoBehaviour to, string name)> calls = new();
     public static float clock;
 
     public static void Send(IEnumerable<Component> to, string name, params object[] args) => to.ToList().ForEach(c =>
@@ -109,9 +109,9 @@ public static class Frame
             clock += Time.deltaTime;
             foreach (var c in calls.ToArray())
             {
-                if (c.Item1 <= clock && calls.Remove(c))
+                if (c.time <= clock && calls.Remove(c))
                 {
-                    Send(new[] { c.Item2 }, c.Item3);
+                    Send(new[] { c.to }, c.name);
                 }
             }
         }
